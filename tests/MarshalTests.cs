@@ -32,9 +32,9 @@ namespace CommonDialogTests
         }
 
         [Fact]
-        public void StructureToPtrLogsAFailedCallInsteadOfThrowing()
+        public void StructureToPtrLogsAFailedCallAndThrowsIt()
         {
-            MarshalROS.StructureToPtr(null, IntPtr.Zero, false);
+            Assert.Throws<ArgumentNullException>(() => MarshalROS.StructureToPtr(null, IntPtr.Zero, false));
 
             string log = Ui.Log();
             string last = log.Substring(log.LastIndexOf("\r\n"));

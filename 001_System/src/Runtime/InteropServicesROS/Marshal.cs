@@ -22,18 +22,17 @@ namespace System.Runtime.InteropServicesROS
 	    [SecurityCritical]  // auto-generated
 	    public static void StructureToPtr(Object structure , IntPtr ptr , bool deleteOld) 
 	    {
-            // Any exception from the framework call is swallowed after logging, so the caller
-            // cannot tell whether ptr now holds the structure; it must not assume the copy
-            // happened.
+            // Any exception from the framework call is logged and thrown again, so the caller
+            // never goes on with a ptr that does not hold the structure.
             try
             {
                 System.Runtime.InteropServices.Marshal.StructureToPtr(structure, ptr, deleteOld);
             }
             catch (Exception ex)
             {
-                // Only ex.Message is logged, so the exception type and stack trace are lost; the
-                // log line is the sole record of the failure.
+                // Only ex.Message is logged; the rethrown exception keeps its type and stack trace.
                 System.Diagnostics.LogWriter.LogLine(System.Diagnostics.TraceEventType.Critical, "MarshalROS.StructureToPtr(structure, ptr, deleteOld) Call dailed. " + ex.Message);
+                throw;
             }
 	    }
     }
