@@ -10,11 +10,11 @@ namespace System.Runtime.InteropServicesROS
     /// <include file='doc\marshal.uex' path='docs/doc[@for="Marshal"]/*' />
     /// <devnote>
     /// In general, the PlatformInvoke and COM Interop support contained in the
-    /// runtime * is intended for very low-level plumbing. Higher level framework
-    /// classes such as the base classes should * present a more user-friendly
-    /// isomorphic view of the underlying services. However, * System.Runtime.InteropServices.Marshal
-    /// is an exception to the rule: application * developers are encouraged to use
-    /// this class directly for performance- critical * or custom marshaling needs.
+    /// runtime is intended for very low-level plumbing. Higher level framework
+    /// classes such as the base classes should present a more user-friendly
+    /// isomorphic view of the underlying services. However, System.Runtime.InteropServices.Marshal
+    /// is an exception to the rule: application developers are encouraged to use
+    /// this class directly for performance-critical or custom marshaling needs.
     /// </devnote>
     public static class Marshal
     {
